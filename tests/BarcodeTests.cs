@@ -32,6 +32,10 @@ namespace BarcodeScanning.Common.Tests {
 		public byte [] GetRawBytes () => RawBytes;
 	}
 
+	class FailingSource : Source, IBarcodeSource {
+		string IBarcodeSource.RawValue => throw new InvalidOperationException ("No raw value.");
+	}
+
 	public class BarcodeTests {
 		static (int, int, int, int) Box (Rect r) => (r.Left, r.Top, r.Right, r.Bottom);
 
@@ -55,6 +59,7 @@ namespace BarcodeScanning.Common.Tests {
 			Assert.Equal (9, barcode.ValueType);
 			Assert.Equal ((10, 20, 110, 120), Box (barcode.BoundingBox));
 			Assert.Equal (new [] { (10, 20), (110, 20), (110, 120), (10, 120) }, Corners (barcode.GetCornerPoints ()));
+			Assert.Throws<InvalidOperationException> (() => new Barcode (new FailingSource ()).RawValue);
 		}
 
 		[Fact]

@@ -229,7 +229,7 @@ namespace Android.Runtime {
 
 		// As the JVM runs a registered native: the delegate that the connector's static Get...Handler
 		// returns, invoked with (jnienv, a local ref to the object); a reference result is a local ref
-		// that is read and deleted here.
+		// that is read and deleted here. What the C# method throws reaches the caller as it was thrown.
 		static Func<JavaInstance, object [], object> Native (string connector, string signature)
 		{
 			int colon = connector.IndexOf (':');
@@ -240,7 +240,7 @@ namespace Android.Runtime {
 			return (self, args) => {
 				IntPtr local = NewRef (self);
 				try {
-					object value = native.DynamicInvoke (IntPtr.Zero, local);
+					object value = native.Method.Invoke (native.Target, BindingFlags.DoNotWrapExceptions, null, new object [] { IntPtr.Zero, local }, null);
 					return result == 'L' || result == '[' ? Take ((IntPtr) value, JniHandleOwnership.TransferLocalRef) : value;
 				} finally {
 					DeleteRef (local);
